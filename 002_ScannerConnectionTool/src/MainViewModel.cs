@@ -1,0 +1,13 @@
+namespace ScannerConnectionTool
+{
+    /// <summary>
+    /// Holds no state, and its constructor does nothing.
+    /// </summary>
+    class MainViewModel
+    {
+        public MainViewModel()
+        {
+        }
+
+    }
+}
