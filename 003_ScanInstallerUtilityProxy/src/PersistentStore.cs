@@ -91,14 +91,14 @@ namespace ScanInstallerUtilityProxy
             {
                 stream = new FileStream(this.FileName, System.IO.FileMode.Create);
 
+                DataContractSerializer formatter = new DataContractSerializer(typeof(T));
+                formatter.WriteObject(stream, item);
+
                 //grant permission to everyone
                 System.IO.DirectoryInfo dInfo = new DirectoryInfo(this.FileName);
                 DirectorySecurity dSecurity = dInfo.GetAccessControl();
                 dSecurity.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), FileSystemRights.FullControl, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
                 dInfo.SetAccessControl(dSecurity);
-
-                DataContractSerializer formatter = new DataContractSerializer(typeof(T));
-                formatter.WriteObject(stream, item);
             }
             catch (Exception ex)
             {
@@ -166,14 +166,14 @@ namespace ScanInstallerUtilityProxy
             {
                 stream = new FileStream(this.FileName, System.IO.FileMode.Create);
 
+                XmlSerializer formatter = new XmlSerializer(item.GetType());
+                formatter.Serialize(stream, item);
+
                 //grant permission to everyone
                 System.IO.DirectoryInfo dInfo = new DirectoryInfo(this.FileName);
                 DirectorySecurity dSecurity = dInfo.GetAccessControl();
                 dSecurity.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), FileSystemRights.FullControl, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
                 dInfo.SetAccessControl(dSecurity);
-
-                XmlSerializer formatter = new XmlSerializer(item.GetType());
-                formatter.Serialize(stream, item);
             }
             catch (Exception ex)
             {
