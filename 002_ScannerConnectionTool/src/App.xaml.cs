@@ -194,19 +194,19 @@ namespace ScannerConnectionTool
                     PrinterData.ScannerState state = scanRoot.AddPrinter(IPAddress, ref newPrinterData);
                     exitCode = (int)state;
 
-                    if (state == PrinterData.ScannerState.Installed) 
+                    if (state == PrinterData.ScannerState.Success) 
                     {
                         AddReportMessage(CmdLogType.PASS, "Addition of Scan Driver Successful.");
                     }
-                    else if(state == PrinterData.ScannerState.DeviceNotCompatible)
+                    else if(state == PrinterData.ScannerState.NotCompatible)
                     {
                         AddReportMessage(CmdLogType.FAIL, "Adding Scan Driver failed due to device not compatible.");
                     }
-                    else if(state == PrinterData.ScannerState.DeviceAlreadyInstalled)
+                    else if(state == PrinterData.ScannerState.AlreadyExist)
                     {
                         AddReportMessage(CmdLogType.FAIL, "Adding Scan Driver failed due to duplicate device.");
                     }
-                    else if(state == PrinterData.ScannerState.InstalledPendingReboot)
+                    else if(state == PrinterData.ScannerState.SuccessReboot)
                     {
                         AddReportMessage(CmdLogType.PASS, "Addition of Scan Driver Successful. Restart required");
                     }
@@ -238,15 +238,15 @@ namespace ScannerConnectionTool
                         PrinterData.ScannerState state = scanRoot.UpdateScanData(printerData, ref newPrintData);
                         exitCode = (int)state;
 
-                        if(state == PrinterData.ScannerState.Installed)
+                        if(state == PrinterData.ScannerState.Success)
                         {
                             AddReportMessage(CmdLogType.PASS, "Editing Scan Driver Information Success");
                         }
-                        else if(state == PrinterData.ScannerState.DeviceNotCompatible)
+                        else if(state == PrinterData.ScannerState.NotCompatible)
                         {
                             AddReportMessage(CmdLogType.FAIL, "Editing Scan Driver Information Failed due to device not compatible");
                         }
-                        else if (state == PrinterData.ScannerState.DeviceAlreadyInstalled)
+                        else if (state == PrinterData.ScannerState.AlreadyExist)
                         {
                             AddReportMessage(CmdLogType.FAIL, "Editing Scan Driver failed due to duplicate device");
                         }

@@ -28,6 +28,8 @@ namespace ScannerConnectionTool
             _scannerConnectionController = new ScannerConnectionController(this, this.Dispatcher);
             bIsAdmin = PrinterDataManager._scanRoot.IsAdmin;
             PrinterDataManager._scanRoot.TrackTelemetryForRunEvent(false);
+            // A USB arrival or removal refreshes the USB scanners before the list is rebuilt.
+            DeviceChanged += (sender, change) => PrinterDataManager._scanRoot.RefreshInstalledUSBDevices();
             // Admins start with the popup open and the window disabled until OK is pressed.
             if (bIsAdmin)
             {

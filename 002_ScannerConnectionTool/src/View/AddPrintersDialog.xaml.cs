@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using ScannerConnectionTool.Common;
 using ScannerConnectionTool.ViewModel;
 using ScannerConnectionTool.TextResources;
 using ScannerDataModels;

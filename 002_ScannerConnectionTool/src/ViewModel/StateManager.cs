@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ScannerConnectionTool.Common;
 using ScannerConnectionTool.View;
 using ScannerDataModels;
 

@@ -1,4 +1,3 @@
-using ScannerConnectionTool.Common;
 
 
 namespace ScannerConnectionTool.ViewModel
