@@ -2,6 +2,7 @@
 # Starts or stops the network scanner stand-ins: one Debian snmpd for each config in snmpd/,
 # listening on the loopback address that the file is named after. Usage: devices.sh start|stop
 set -eu
+PATH=$PATH:/usr/sbin
 here=$(cd "$(dirname "$0")" && pwd)
 run=${TMPDIR:-/tmp}/scanner-devices
 case "${1:-}" in
